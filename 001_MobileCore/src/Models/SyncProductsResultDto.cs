@@ -1,0 +1,10 @@
+namespace Mobile_Core.Models;
+
+public record SyncProductsResultDto(
+    string Message,
+    int Added,
+    int Skipped,
+    int TotalAvailable,
+    int CurrentPage,
+    int PageSize
+);

@@ -1,0 +1,7 @@
+namespace Mobile_Core
+{
+    public class PlatformClass1
+    {
+
+    }
+}

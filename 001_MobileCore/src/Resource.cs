@@ -1,0 +1,7 @@
+namespace Mobile_Core
+{
+    public class Resource : _Microsoft.Android.Resource.Designer.Resource
+    {
+
+    }
+}
