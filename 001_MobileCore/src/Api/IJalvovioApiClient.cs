@@ -134,6 +134,19 @@ public interface IJalvovioApiClient
     [Post("/addresses")]
     Task<ApiResponse<AddressDto>> CreateAddressAsync([Body] AddressCreateDto request);
 
+    /// <summary>
+    /// Unlike the calls above, these three throw an ApiException for an unsuccessful status.
+    /// </summary>
+    [Get("/delivery-settings/{id}")]
+    Task<DeliverySettingDto> GetDeliverySettingAsync(int id);
+
+    [Get("/quick-orders/{id}")]
+    Task<QuickOrderCity> GetQuickOrderAsync(int id);
+
+    [Post("/quick-orders/{id}/alarm")]
+    [Headers("Authorization: Bearer")]
+    Task<object> AlarmQuickOrderAsync(int id);
+
     [Post("/orders")]
     Task<ApiResponse<OrderDto>> CreateOrderAsync([Body] OrderCreateDto request);
 

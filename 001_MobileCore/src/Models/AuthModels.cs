@@ -18,4 +18,18 @@ namespace Mobile_Core.Models
     /// Logout isteği
     /// </summary>
     public record LogoutDto(string? RefreshToken = null);
+
+    public record RequestOtpDto(string Phone);
+
+    public record VerifyOtpDto(string Phone, string Otp);
+
+    public record LoginResponseDto(string Token, string RefreshToken, int ExpiresInSeconds = 900);
+
+    public record StoreLoginDto(string StoreCode, string Password);
+
+    public record StoreLoginResponseDto(string? Token, string? RefreshToken, bool RequiresPasswordChange);
+
+    public record ChangePasswordDto(string CurrentPassword, string NewPassword);
+
+    public record ChangePasswordResponseDto(string Message);
 }

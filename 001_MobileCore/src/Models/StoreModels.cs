@@ -23,3 +23,25 @@ public record CustomerLocationDto(
     double Latitude,
     double Longitude
 );
+
+public record GeoPointDto(
+    double Latitude,
+    double Longitude
+);
+
+/// <summary>
+/// AcceptedPaymentMethods holds AppConstants.PaymentMethods codes; DeliverySettingsId is null for a
+/// store without delivery limits.
+/// </summary>
+public record StoreDto(
+    int Id,
+    string StoreName,
+    string StoreType,
+    int? DeliverySettingsId = null,
+    List<string>? AcceptedPaymentMethods = null
+);
+
+public record StoreCreateDto(
+    string StoreName,
+    string StoreType
+);

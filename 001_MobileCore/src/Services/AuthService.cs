@@ -281,6 +281,13 @@ public class AuthService : IAuthService
         try
         {
             var response = await _apiClient.PingAsync();
+
+            // Refit returns a failure to reach the server inside the response; rethrown, it takes
+            // the matching catch below.
+            if (response.HasRequestError(out var requestError) && requestError.InnerException != null)
+            {
+                throw requestError.InnerException;
+            }
             
             if (response.IsSuccessStatusCode)
             {

@@ -10,15 +10,16 @@ namespace Mobile_Core.Services;
 public interface IAuthService
 {
     Task<bool> RequestOtpAsync(string phone);
-    Task<(bool success, string token, string phone)> VerifyOtpAsync(string phone, string otp);
+    Task<(bool Success, string? Token, string? RefreshToken)> VerifyOtpAsync(string phone, string otp);
     /// <summary>
-    /// A true requiresPasswordChange means the staff account must set a new password before
+    /// A true RequiresPasswordChange means the staff account must set a new password before
     /// continuing.
     /// </summary>
-    Task<(bool success, string token, string storeName, bool requiresPasswordChange)> StoreLoginAsync(string storeCode, string password);
-    Task<(bool success, string message)> ChangePasswordAsync(string currentPassword, string newPassword);
+    Task<(bool Success, string? Token, string? RefreshToken, bool RequiresPasswordChange)> StoreLoginAsync(string storeCode, string password);
+    Task<(bool Success, string Message)> ChangePasswordAsync(string currentPassword, string newPassword);
     bool RequiresPasswordChange { get; }
     void ClearPasswordChangeRequirement();
+    string? GetCurrentPassword();
     Task<string?> GetTokenAsync();
     Task<string?> GetRefreshTokenAsync();
     Task SaveTokensAsync(string token, string refreshToken);
@@ -38,5 +39,5 @@ public interface IAuthService
     Task LogoutAsync(bool revokeOnServer = true);
     Task LogoutAllDevicesAsync();
     Task<string?> GetStoredPhoneAsync();
-    Task<(bool success, string message)> TestApiConnectionAsync();
+    Task<(bool Success, string Message)> TestApiConnectionAsync();
 }

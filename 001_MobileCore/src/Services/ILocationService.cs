@@ -7,7 +7,7 @@ public interface ILocationService
     /// <summary>
     /// Returns null when no location can be obtained.
     /// </summary>
-    Task<(double latitude, double longitude)?> GetCurrentLocationAsync();
+    Task<(double Latitude, double Longitude)?> GetCurrentLocationAsync();
     Task<bool> CheckPermissionAsync();
     Task<bool> RequestPermissionAsync();
     void OpenAppSettings();

@@ -226,10 +226,11 @@ public class OrderHubService : IOrderHubService, IAsyncDisposable
             try
             {
                 var jsonElement = System.Text.Json.JsonSerializer.SerializeToElement(data);
-                // All six fields are required; any missing or mistyped value drops the whole READY
+                // All seven fields are required; any missing or mistyped value drops the whole READY
                 // message.
                 var args = new OrderReadyEventArgs
                 {
+                    OrderId = jsonElement.GetProperty("orderId").GetInt32(),
                     Status = jsonElement.GetProperty("status").GetString() ?? string.Empty,
                     SubTotal = jsonElement.GetProperty("subTotal").GetDecimal(),
                     VatAmount = jsonElement.GetProperty("vatAmount").GetDecimal(),

@@ -15,7 +15,7 @@ namespace Refit.Implementation
     [global::Mobile_CoreRefitInternalGenerated.Preserve]
     [global::System.Reflection.Obfuscation(Exclude=true)]
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    internal static partial class Generated
+    internal static partial class GeneratedMobile_Core
     {
         /// <summary>
         /// Runs once when the module loads and does nothing itself. The DynamicDependency attribute
@@ -26,7 +26,7 @@ namespace Refit.Implementation
         [global::System.Runtime.CompilerServices.ModuleInitializer]
         [global::System.Diagnostics.CodeAnalysis.DynamicDependency(
             global::System.Diagnostics.CodeAnalysis.DynamicallyAccessedMemberTypes.All,
-            typeof(Generated))]
+            typeof(GeneratedMobile_Core))]
         public static void Initialize() {}
     }
 }

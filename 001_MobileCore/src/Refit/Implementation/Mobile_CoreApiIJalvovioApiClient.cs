@@ -10,13 +10,7 @@ namespace Refit.Implementation
     using System;
     using global::Refit;
 
-    /// <inheritdoc />
-    [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
-    [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::Mobile_CoreRefitInternalGenerated.Preserve]
-    [global::System.Reflection.Obfuscation(Exclude=true)]
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    partial class Generated
+    partial class GeneratedMobile_Core
     {
         /// <inheritdoc />
         [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
@@ -1457,6 +1451,48 @@ namespace Refit.Implementation
                 return await ((Task<ApiResponse<global::Mobile_Core.Models.SyncProductsResultDto>>)______func(Client, ______arguments)).ConfigureAwait(false);
             }
 
+            static readonly Type[] ______typeParameters149 = new global::System.Type[]{
+                                                                                          typeof(int)
+                                                                                      };
+
+            /// <inheritdoc />
+            public async Task<global::Mobile_Core.Models.DeliverySettingDto> GetDeliverySettingAsync(int id)
+            {
+                var ______arguments = new object[] { id };
+
+                var ______func = requestBuilder.BuildRestResultFuncForMethod("GetDeliverySettingAsync", ______typeParameters149);
+
+                return await ((Task<global::Mobile_Core.Models.DeliverySettingDto>)______func(Client, ______arguments)).ConfigureAwait(false);
+            }
+
+            static readonly Type[] ______typeParameters150 = new global::System.Type[]{
+                                                                                          typeof(int)
+                                                                                      };
+
+            /// <inheritdoc />
+            public async Task<global::Mobile_Core.Models.QuickOrderCity> GetQuickOrderAsync(int id)
+            {
+                var ______arguments = new object[] { id };
+
+                var ______func = requestBuilder.BuildRestResultFuncForMethod("GetQuickOrderAsync", ______typeParameters150);
+
+                return await ((Task<global::Mobile_Core.Models.QuickOrderCity>)______func(Client, ______arguments)).ConfigureAwait(false);
+            }
+
+            static readonly Type[] ______typeParameters151 = new global::System.Type[]{
+                                                                                          typeof(int)
+                                                                                      };
+
+            /// <inheritdoc />
+            public async Task<object> AlarmQuickOrderAsync(int id)
+            {
+                var ______arguments = new object[] { id };
+
+                var ______func = requestBuilder.BuildRestResultFuncForMethod("AlarmQuickOrderAsync", ______typeParameters151);
+
+                return await ((Task<object>)______func(Client, ______arguments)).ConfigureAwait(false);
+            }
+
             /// <inheritdoc />
             async Task<ApiResponse<object>> global::Mobile_Core.Api.IJalvovioApiClient.PingAsync()
             {
@@ -2797,6 +2833,48 @@ namespace Refit.Implementation
                 var ______func = requestBuilder.BuildRestResultFuncForMethod("SyncOpenFoodFactsProductsAsync", ______typeParameters148);
 
                 return await ((Task<ApiResponse<global::Mobile_Core.Models.SyncProductsResultDto>>)______func(Client, ______arguments)).ConfigureAwait(false);
+            }
+
+            static readonly Type[] ______typeParameters152 = new global::System.Type[]{
+                                                                                          typeof(int)
+                                                                                      };
+
+            /// <inheritdoc />
+            async Task<global::Mobile_Core.Models.DeliverySettingDto> global::Mobile_Core.Api.IJalvovioApiClient.GetDeliverySettingAsync(int id)
+            {
+                var ______arguments = new object[] { id };
+
+                var ______func = requestBuilder.BuildRestResultFuncForMethod("GetDeliverySettingAsync", ______typeParameters152);
+
+                return await ((Task<global::Mobile_Core.Models.DeliverySettingDto>)______func(Client, ______arguments)).ConfigureAwait(false);
+            }
+
+            static readonly Type[] ______typeParameters153 = new global::System.Type[]{
+                                                                                          typeof(int)
+                                                                                      };
+
+            /// <inheritdoc />
+            async Task<global::Mobile_Core.Models.QuickOrderCity> global::Mobile_Core.Api.IJalvovioApiClient.GetQuickOrderAsync(int id)
+            {
+                var ______arguments = new object[] { id };
+
+                var ______func = requestBuilder.BuildRestResultFuncForMethod("GetQuickOrderAsync", ______typeParameters153);
+
+                return await ((Task<global::Mobile_Core.Models.QuickOrderCity>)______func(Client, ______arguments)).ConfigureAwait(false);
+            }
+
+            static readonly Type[] ______typeParameters154 = new global::System.Type[]{
+                                                                                          typeof(int)
+                                                                                      };
+
+            /// <inheritdoc />
+            async Task<object> global::Mobile_Core.Api.IJalvovioApiClient.AlarmQuickOrderAsync(int id)
+            {
+                var ______arguments = new object[] { id };
+
+                var ______func = requestBuilder.BuildRestResultFuncForMethod("AlarmQuickOrderAsync", ______typeParameters154);
+
+                return await ((Task<object>)______func(Client, ______arguments)).ConfigureAwait(false);
             }
         }
     }

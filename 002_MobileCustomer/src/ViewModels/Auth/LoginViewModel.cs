@@ -61,10 +61,11 @@ public partial class LoginViewModel : ObservableObject
                 if (Shell.Current != null)
                 {
                     // The key "PhoneNumber" must match the QueryProperty name on
-                    // OtpVerificationViewModel, or the next page receives an empty number.
+                    // OtpVerificationViewModel, or the next page receives an empty number. Shell
+                    // URL-decodes string query values, so the number is escaped to keep its "+".
                     await Shell.Current.GoToAsync(nameof(OtpVerificationPage), new Dictionary<string, object>
                     {
-                        { "PhoneNumber", PhoneNumber }
+                        { "PhoneNumber", Uri.EscapeDataString(PhoneNumber) }
                     });
                 }
                 else
