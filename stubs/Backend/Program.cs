@@ -1,7 +1,8 @@
 // Stand-in for the marketplace backend server: the routes the apps' jobs call and the order hub,
 // with state kept in memory. Stores, their services, delivery settings, quick orders and staff
 // accounts come from the seed file given with --seed (seed.json beside the program by default).
-// Start: dotnet run --project stubs/Backend [-- --urls http://localhost:5369 --seed FILE]
+// Start: dotnet run --project stubs/Backend [-- --urls http://localhost:5369 --seed FILE]; dotnet run
+// starts it in stubs/Backend, so a relative FILE is taken from there.
 using System.Collections.Concurrent;
 using System.Security.Cryptography;
 using System.Text.Json;
