@@ -97,33 +97,5 @@ public sealed class UiDispatcherProvider(UiThread ui) : IDispatcherProvider, IDi
         return true;
     }
 
-    public IDispatcherTimer CreateTimer() => new UiTimer(ui);
-
-    private sealed class UiTimer(UiThread ui) : IDispatcherTimer
-    {
-        private Timer? _timer;
-
-        public TimeSpan Interval { get; set; }
-        public bool IsRepeating { get; set; } = true;
-        public bool IsRunning => _timer != null;
-
-        public event EventHandler? Tick;
-
-        public void Start() => _timer ??= new Timer(_ => ui.Post(OnTick), null, Interval, IsRepeating ? Interval : Timeout.InfiniteTimeSpan);
-
-        public void Stop()
-        {
-            _timer?.Dispose();
-            _timer = null;
-        }
-
-        private void OnTick()
-        {
-            if (!IsRepeating)
-            {
-                Stop();
-            }
-            Tick?.Invoke(this, EventArgs.Empty);
-        }
-    }
+    public IDispatcherTimer CreateTimer() => throw new NotSupportedException("The app uses no dispatcher timers.");
 }
