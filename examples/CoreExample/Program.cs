@@ -130,10 +130,11 @@ static async Task Orders(IServiceProvider services)
 static async Task Push(IServiceProvider services)
 {
     var notifications = services.GetRequiredService<INotificationService>();
-    notifications.NotificationReceived += (_, e) => Console.WriteLine($"NotificationReceived: {e.Title}: {e.Body} ({e.Type})");
-    notifications.NotificationTapped += (_, e) => Console.WriteLine($"NotificationTapped: {e.Type}");
-    await notifications.InitializeAsync();
-    Console.WriteLine($"Permission granted: {await notifications.HasPermissionAsync()} (MAUI's permission calls cannot run on plain net10.0)");
+    notifications.NotificationReceived += (_, e) => Console.WriteLine($"NotificationReceived: {e.Title}: {e.Body} ({e.Type}) {Show(e.Data)}");
+    notifications.NotificationTapped += (_, e) => Console.WriteLine($"NotificationTapped: {e.Type} {Show(e.Data)}");
+    notifications.TokenChanged += (_, token) => Console.WriteLine($"TokenChanged: {token}");
+    await UserAnswers(notifications.InitializeAsync(), allow: true);
+    Console.WriteLine($"Permission granted: {await notifications.HasPermissionAsync()}");
 
     Console.WriteLine($"Device token: {await notifications.GetTokenAsync()}");
     await services.GetRequiredService<IAuthService>().StoreLoginAsync("GROC01", "grocer-pass");
@@ -146,25 +147,51 @@ static async Task Push(IServiceProvider services)
     var data = new Dictionary<string, string> { ["type"] = "order", ["orderId"] = "1" };
     CrossFirebaseCloudMessaging.Current.Deliver(new FCMNotification("Order ready", "Your order is ready", data));
     CrossFirebaseCloudMessaging.Current.Tap(new FCMNotification("Order ready", "Your order is ready", data));
-    Console.WriteLine("(a message was delivered and tapped; without permission InitializeAsync attached no handlers)");
+    CrossFirebaseCloudMessaging.Current.Deliver(new FCMNotification("Welcome", "No type given"));
     await notifications.UnregisterTokenFromServerAsync();
+    CrossFirebaseCloudMessaging.Current.RenewToken();
+
+    PhoneDevice.Permissions.Revoke<NotificationPermission>();
+    var refused = new NotificationService(services.GetRequiredService<IJalvovioApiClient>());
+    refused.NotificationReceived += (_, e) => Console.WriteLine($"Not expected: {e.Title}");
+    await UserAnswers(refused.InitializeAsync(), allow: false);
+    CrossFirebaseCloudMessaging.Current.Deliver(new FCMNotification("Offer", "Only the first service hears this"));
+    Console.WriteLine($"After Don't allow: granted = {await refused.HasPermissionAsync()}; a delivered message reached only the first service");
+
+    static string Show(Dictionary<string, string> data) => $"{{{string.Join(", ", data.Select(d => $"{d.Key}={d.Value}"))}}}";
 }
 
 static async Task Location(IServiceProvider services)
 {
     var location = services.GetRequiredService<ILocationService>();
-    Console.WriteLine($"Before the device has a fix: {(await location.GetCurrentLocationAsync())?.ToString() ?? "no location"}");
     PhoneDevice.Location.Current = new Microsoft.Maui.Devices.Sensors.Location(24.7136, 46.6753);
+    Console.WriteLine($"Permission granted: {await location.CheckPermissionAsync()}");
+    Console.WriteLine($"Without the permission: {(await location.GetCurrentLocationAsync())?.ToString() ?? "no location"}");
+
+    var request = location.RequestPermissionAsync();
+    await UserAnswers(request, allow: false);
+    Console.WriteLine($"Request refused: granted = {await request}, denied permanently = {await location.IsPermissionDeniedPermanentlyAsync()}");
+    location.OpenAppSettings();
+    Console.WriteLine($"Settings page open: {PhoneDevice.AppInfo.SettingsOpen}");
+
+    request = location.RequestPermissionAsync();
+    await UserAnswers(request, allow: true);
     var position = await location.GetCurrentLocationAsync();
-    Console.WriteLine($"Current position: {position?.Latitude}, {position?.Longitude}");
-    try
+    Console.WriteLine($"Request allowed: granted = {await request}; current position: {position?.Latitude}, {position?.Longitude}");
+    PhoneDevice.Location.Current = null;
+    Console.WriteLine($"Before the device has a fix: {(await location.GetCurrentLocationAsync())?.ToString() ?? "no location"}");
+}
+
+/// <summary>Waits for the phone's permission prompt that the request shows, answers it as the user would, and waits for the request.</summary>
+static async Task UserAnswers(Task request, bool allow)
+{
+    while (PhoneDevice.Permissions.Prompt == null)
     {
-        await location.CheckPermissionAsync();
+        await Task.Delay(20);
     }
-    catch (Exception e)
-    {
-        Console.WriteLine($"Permission check: {e.GetType().Name} (MAUI's permission calls cannot run on plain net10.0)");
-    }
+    Console.WriteLine($"The phone asks: {PhoneDevice.Permissions.Prompt} The user answers: {(allow ? "Allow" : "Don't allow")}");
+    PhoneDevice.Permissions.Answer(allow);
+    await request;
 }
 
 static async Task Theme(IServiceProvider services)

@@ -1,7 +1,8 @@
 // Stand-in for the phone's device services, which MAUI's Essentials do not provide on plain
 // net10.0: secure storage and preferences kept in memory, the position the user gives, an Android
-// device, a camera that returns the photo file the user gives, and the UI thread with its
-// dispatcher. Install puts them in place as the platform would at start.
+// device, the app's settings page, a camera that returns the photo file the user gives, the
+// permission system, and the UI thread with its dispatcher. Install puts them in place as the
+// platform would at start.
 using System.Reflection;
 using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.Devices;
@@ -18,6 +19,8 @@ public static class PhoneDevice
     public static MemoryPreferences Preferences { get; } = new();
     public static UserLocation Location { get; } = new();
     public static Camera Camera { get; } = new();
+    public static PhoneAppInfo AppInfo { get; } = new();
+    public static PermissionSystem Permissions { get; } = new();
 
     /// <summary>Registers the device services with Essentials and the dispatcher for the UI thread.</summary>
     public static void Install(UiThread uiThread)
@@ -27,6 +30,8 @@ public static class PhoneDevice
         Set(typeof(Geolocation), "SetDefault", Location);
         Set(typeof(MediaPicker), "SetDefault", Camera);
         Set(typeof(DeviceInfo), "SetCurrent", new AndroidDeviceInfo());
+        Set(typeof(Microsoft.Maui.ApplicationModel.AppInfo), "SetCurrent", AppInfo);
+        PermissionSystem.Install();
         typeof(MainThread).GetMethod("SetCustomImplementation", BindingFlags.NonPublic | BindingFlags.Static)!
             .Invoke(null, new object[] { new Func<bool>(() => uiThread.IsCurrent), new Action<Action>(uiThread.Post) });
         DispatcherProvider.SetCurrent(new UiDispatcherProvider(uiThread));
@@ -82,7 +87,10 @@ public class MemoryPreferences : IPreferences
         _values.TryGetValue((sharedName, key), out var value) && value is T typed ? typed : defaultValue;
 }
 
-/// <summary>The position the user gives; no fix until one is given.</summary>
+/// <summary>
+/// The position the user gives; no fix until one is given. Without the location permission a
+/// reading throws PermissionException, as on Android.
+/// </summary>
 public class UserLocation : IGeolocation
 {
     public Location? Current { get; set; }
@@ -93,15 +101,18 @@ public class UserLocation : IGeolocation
     public event EventHandler<GeolocationLocationChangedEventArgs>? LocationChanged { add { } remove { } }
     public event EventHandler<GeolocationListeningFailedEventArgs>? ListeningFailed { add { } remove { } }
 
-    public Task<Location?> GetLastKnownLocationAsync() => Task.FromResult(Current);
+    public Task<Location?> GetLastKnownLocationAsync() => Task.FromResult(Read());
 
-    public Task<Location?> GetLocationAsync(GeolocationRequest request, CancellationToken cancelToken) => Task.FromResult(Current);
+    public Task<Location?> GetLocationAsync(GeolocationRequest request, CancellationToken cancelToken) => Task.FromResult(Read());
 
     public Task<bool> StartListeningForegroundAsync(GeolocationListeningRequest request) => Task.FromResult(false);
 
     public void StopListeningForeground()
     {
     }
+
+    private Location? Read() => PhoneDevice.Permissions.IsGranted(typeof(Permissions.LocationWhenInUse)) ? Current
+        : throw new PermissionException("LocationWhenInUse permission was not granted: Denied");
 }
 
 /// <summary>
@@ -134,6 +145,24 @@ public class Camera : IMediaPicker
     public Task<FileResult?> PickVideoAsync(MediaPickerOptions? options = null) => throw new NotSupportedException();
     public Task<List<FileResult>> PickVideosAsync(MediaPickerOptions? options = null) => throw new NotSupportedException();
     public Task<FileResult?> CaptureVideoAsync(MediaPickerOptions? options = null) => throw new NotSupportedException();
+}
+
+/// <summary>The app as the phone knows it; ShowSettingsUI opens the app's settings page.</summary>
+public class PhoneAppInfo : IAppInfo
+{
+    /// <summary>True while the app's settings page is open, until the back button.</summary>
+    public bool SettingsOpen { get; set; }
+
+    public string PackageName => Name;
+    public string Name => Assembly.GetEntryAssembly()?.GetName().Name ?? "App";
+    public string VersionString => "1.0";
+    public Version Version => new(1, 0);
+    public string BuildString => "1";
+    public AppTheme RequestedTheme => AppTheme.Light;
+    public AppPackagingModel PackagingModel => AppPackagingModel.Packaged;
+    public LayoutDirection RequestedLayoutDirection => LayoutDirection.LeftToRight;
+
+    public void ShowSettingsUI() => SettingsOpen = true;
 }
 
 public class AndroidDeviceInfo : IDeviceInfo

@@ -68,18 +68,28 @@ public sealed class PhoneHost
         Settle();
     }
 
+    /// <summary>Answers the open permission prompt, else the open alert.</summary>
     public void Answer(bool accept)
     {
+        if (PhoneDevice.Permissions.Prompt != null)
+        {
+            Run(() => PhoneDevice.Permissions.Answer(accept));
+            return;
+        }
         var alert = Alert ?? throw new InvalidOperationException("No alert is open.");
         Alert = null;
         Ui.Invoke(() => alert.SetResult(accept));
         Settle();
     }
 
-    /// <summary>The back button: closes a popup with nothing chosen, else goes back one page.</summary>
+    /// <summary>The back button: leaves the app's settings page, closes a popup with nothing chosen, else goes back one page.</summary>
     public void Back() => Run(() =>
     {
-        if (CurrentPage is ContentPage { Content: CommunityToolkit.Maui.Views.Popup popup })
+        if (PhoneDevice.AppInfo.SettingsOpen)
+        {
+            PhoneDevice.AppInfo.SettingsOpen = false;
+        }
+        else if (CurrentPage is ContentPage { Content: CommunityToolkit.Maui.Views.Popup popup })
         {
             popup.Close(null);
         }

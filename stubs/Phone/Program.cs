@@ -12,8 +12,8 @@ const string Help = """
       show                   print the screen again
       type N TEXT            type TEXT into field N
       tap N                  tap button, check box or tappable element N
-      ok | yes | no          answer the open alert (ok and yes take the first button)
-      back                   go back; closes a popup with nothing chosen
+      ok | yes | no          answer the open permission prompt or alert (ok and yes take the first button)
+      back                   go back; closes a popup with nothing chosen or the app's settings page
       open ROUTE             open a route as an app link would, e.g. open StoreDetailsPage?storeId=1
       photo PATH             give the open camera a picture file (photo with no PATH cancels)
       location LAT LNG       set where the phone is
@@ -28,6 +28,9 @@ var apiUrl = args.SkipWhile(a => a != "--api").Skip(1).FirstOrDefault()
 Console.WriteLine($"Phone: starting the customer app against {apiUrl}");
 var host = PhoneHost.Start(apiUrl);
 var screen = new Screen(host);
+var notifications = host.Services.GetRequiredService<INotificationService>();
+notifications.NotificationReceived += (_, e) => Console.WriteLine($"(the app's NotificationReceived: {e.Title}: {e.Body}, type {e.Type})");
+notifications.NotificationTapped += (_, e) => Console.WriteLine($"(the app's NotificationTapped: type {e.Type})");
 Console.Write(screen.Render());
 Console.WriteLine("(type help for the commands)");
 

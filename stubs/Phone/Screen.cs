@@ -23,6 +23,14 @@ public sealed class Screen(PhoneHost host)
         {
             text.AppendLine("  (camera open: give it a picture with: photo PATH)");
         }
+        if (PhoneDevice.AppInfo.SettingsOpen)
+        {
+            text.AppendLine("  (the app's settings page is open; back returns to the app)");
+        }
+        if (PhoneDevice.Permissions.Prompt is { } prompt)
+        {
+            text.AppendLine($"  PERMISSION {prompt} [Allow] [Don't allow]");
+        }
         if (host.Alert is { } alert)
         {
             var buttons = alert.Accept is null ? $"[{alert.Cancel}]" : $"[{alert.Accept}] [{alert.Cancel}]";

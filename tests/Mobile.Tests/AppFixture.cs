@@ -26,6 +26,8 @@ public sealed class AppFixture : IAsyncLifetime
         await Server.StartAsync();
         Url = Server.Urls.First();
         Phone = PhoneHost.Start(Url);
+        // The notification permission prompt the app shows at start.
+        Phone.Answer(true);
         Screen = new Screen(Phone);
     }
 

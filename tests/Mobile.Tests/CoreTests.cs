@@ -155,39 +155,83 @@ public class CoreTests(AppFixture app)
     }
 
     [Fact]
-    public async Task Push_TokenIsRegisteredAndTopicsKept_ButMessagesNeedThePermissionThatCannotBeAsked()
+    public async Task Push_OncePermittedRaisesMessagesAsAppEvents_KeepsTokenAndTopics_AndAttachesNothingWhenRefused()
     {
         var services = app.CoreServices();
         await services.GetRequiredService<IAuthService>().StoreLoginAsync("GROC01", "grocer-pass");
         var push = services.GetRequiredService<INotificationService>();
-        var raised = 0;
-        push.NotificationReceived += (_, _) => raised++;
+        var events = new List<string>();
+        push.NotificationReceived += (_, e) => events.Add($"received {e.Title}|{e.Body}|{e.Type}|{string.Join(",", e.Data)}");
+        push.NotificationTapped += (_, e) => events.Add($"tapped {e.Type}|{string.Join(",", e.Data)}");
+        push.TokenChanged += (_, token) => events.Add($"token {token}");
         await push.InitializeAsync();
-        Assert.False(await push.HasPermissionAsync());
+        Assert.True(await push.HasPermissionAsync());
 
         var token = await push.GetTokenAsync();
         await push.RegisterTokenWithServerAsync("staff");
         Assert.Equal("staff", app.State.DeviceTokens[token!].AppType);
         await push.UnregisterTokenFromServerAsync();
         Assert.False(app.State.DeviceTokens.ContainsKey(token!));
-
         await push.SubscribeToTopicAsync("offers");
         Assert.Contains("offers", CrossFirebaseCloudMessaging.Current.Topics);
         await push.UnsubscribeFromTopicAsync("offers");
         Assert.DoesNotContain("offers", CrossFirebaseCloudMessaging.Current.Topics);
 
-        CrossFirebaseCloudMessaging.Current.Deliver(new FCMNotification("Hi", "There"));
+        var order = new FCMNotification("Ready", "Come in", new Dictionary<string, string> { ["type"] = "order", ["orderId"] = "7" });
+        var plain = new FCMNotification(null, "Hi");
+        foreach (var message in new[] { order, plain })
+        {
+            CrossFirebaseCloudMessaging.Current.Deliver(message);
+            CrossFirebaseCloudMessaging.Current.Tap(message);
+        }
+        CrossFirebaseCloudMessaging.Current.RenewToken();
+        var renewed = await CrossFirebaseCloudMessaging.Current.GetTokenAsync();
+        Assert.Equal(new[]
+        {
+            "received Ready|Come in|order|[type, order],[orderId, 7]", "tapped order|[type, order],[orderId, 7]",
+            "received |Hi|system|", "tapped system|", $"token {renewed}",
+        }, events);
+
+        PhoneDevice.Permissions.Revoke<NotificationPermission>();
+        var refused = app.CoreServices().GetRequiredService<INotificationService>();
+        var raised = 0;
+        refused.NotificationReceived += (_, _) => raised++;
+        refused.NotificationTapped += (_, _) => raised++;
+        var initialized = refused.InitializeAsync();
+        app.Phone.Settle();
+        app.Phone.Answer(false);
+        await initialized;
+        Assert.False(await refused.HasPermissionAsync());
+        CrossFirebaseCloudMessaging.Current.Deliver(plain);
+        CrossFirebaseCloudMessaging.Current.Tap(plain);
         Assert.Equal(0, raised);
     }
 
     [Fact]
-    public async Task Location_IsTheDevicePosition_OrNoneWithoutAFix()
+    public async Task Location_NeedsTheWhenInUsePermission_RefusedIsDeniedPermanently_AllowedGivesThePosition()
     {
         var location = app.CoreServices().GetRequiredService<ILocationService>();
+        PhoneDevice.Location.Current = new Microsoft.Maui.Devices.Sensors.Location(24.7136, 46.6753);
+        Assert.False(await location.CheckPermissionAsync());
+        Assert.Null(await location.GetCurrentLocationAsync());
+
+        var refused = location.RequestPermissionAsync();
+        app.Phone.Answer(false);
+        Assert.False(await refused);
+        Assert.True(await location.IsPermissionDeniedPermanentlyAsync());
+        Assert.Null(await location.GetCurrentLocationAsync());
+        location.OpenAppSettings();
+        Assert.Contains("the app's settings page is open", app.Show());
+        app.Phone.Back();
+
+        var allowed = location.RequestPermissionAsync();
+        app.Phone.Answer(true);
+        Assert.True(await allowed);
+        Assert.True(await location.CheckPermissionAsync());
+        Assert.False(await location.IsPermissionDeniedPermanentlyAsync());
+        Assert.Equal((24.7136, 46.6753), await location.GetCurrentLocationAsync());
         PhoneDevice.Location.Current = null;
         Assert.Null(await location.GetCurrentLocationAsync());
-        PhoneDevice.Location.Current = new Microsoft.Maui.Devices.Sensors.Location(24.7136, 46.6753);
-        Assert.Equal((24.7136, 46.6753), await location.GetCurrentLocationAsync());
     }
 
     [Fact]
