@@ -154,6 +154,45 @@ public class CoreTests(AppFixture app)
         await hub.DisconnectAsync();
     }
 
+    /// <summary>Notes the token each connection brings, and drops the connection when an order is joined.</summary>
+    public class DroppingHub : Hub
+    {
+        public static readonly List<string> Tokens = new();
+
+        public override Task OnConnectedAsync()
+        {
+            Tokens.Add(Context.GetHttpContext()!.Request.Headers.Authorization.ToString());
+            return base.OnConnectedAsync();
+        }
+
+        public void JoinOrder(int orderId) => Context.GetHttpContext()!.Abort();
+    }
+
+    [Fact]
+    public async Task OrderHub_ReconnectsAfterADropWithTheTokenStoredNow()
+    {
+        var builder = WebApplication.CreateBuilder();
+        builder.Services.AddSignalR();
+        var server = builder.Build();
+        server.Urls.Add("http://127.0.0.1:0");
+        server.MapHub<DroppingHub>("/hubs/order");
+        await server.StartAsync();
+        app.SignOut();
+        await PhoneDevice.SecureStorage.SetAsync("auth_token", "first-token");
+        var hub = app.CoreServices().GetRequiredService<IOrderHubService>();
+        ApiConstants.OverrideUrl = server.Urls.First();
+        try { await hub.ConnectAsync(); }
+        finally { ApiConstants.OverrideUrl = app.Url; }
+
+        await PhoneDevice.SecureStorage.SetAsync("auth_token", "renewed-token");
+        await Assert.ThrowsAnyAsync<Exception>(() => hub.JoinOrderAsync(1));
+        for (var i = 0; i < 100 && DroppingHub.Tokens.Count < 2; i++) await Task.Delay(100);
+
+        Assert.Equal(new[] { "Bearer first-token", "Bearer renewed-token" }, DroppingHub.Tokens);
+        await hub.DisconnectAsync();
+        await server.StopAsync();
+    }
+
     [Fact]
     public async Task Push_OncePermittedRaisesMessagesAsAppEvents_KeepsTokenAndTopics_AndAttachesNothingWhenRefused()
     {

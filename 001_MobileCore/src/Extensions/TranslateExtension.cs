@@ -28,7 +28,7 @@ public class TranslateExtension : IMarkupExtension<BindingBase>
     public BindingBase ProvideValue(IServiceProvider serviceProvider)
     {
         // The "[Key]" path binds to the TranslationSource indexer. Each use gets its own source,
-        // subscribed to CultureChanged.
+        // subscribed weakly to CultureChanged.
         var binding = new Microsoft.Maui.Controls.Binding
         {
             Mode = BindingMode.OneWay,
@@ -61,7 +61,16 @@ public class TranslationSource : INotifyPropertyChanged
         _localizationService = localizationService;
         if (_localizationService != null)
         {
-            _localizationService.CultureChanged += OnCultureChanged;
+            // The service holds this source only weakly, so a source whose page is gone is
+            // collected and its handler removed at the next culture change.
+            var source = new WeakReference<TranslationSource>(this);
+            EventHandler<CultureInfo>? handler = null;
+            handler = (sender, culture) =>
+            {
+                if (source.TryGetTarget(out var target)) target.OnCultureChanged(sender, culture);
+                else localizationService.CultureChanged -= handler;
+            };
+            _localizationService.CultureChanged += handler;
         }
     }
 

@@ -72,12 +72,15 @@ public class OrderHubService : IOrderHubService, IAsyncDisposable
             // The hub path is appended to the API base URL, so the base must not end with a slash.
             var hubUrl = ApiConstants.GetBaseUrl() + "/hubs/order";
 
+            // A connection left from a failed start or a closed session is released first.
+            await DisconnectAsync();
+
             _hubConnection = new HubConnectionBuilder()
                 .WithUrl(hubUrl, options =>
                 {
-                    // The token is captured once; after it expires, automatic reconnects keep
-                    // sending the stale value.
-                    options.AccessTokenProvider = () => Task.FromResult(token);
+                    // The token is read again on every connect and automatic reconnect, so a
+                    // renewed token replaces an expired one.
+                    options.AccessTokenProvider = () => _authService.GetTokenAsync();
                 })
                 .WithAutomaticReconnect(new[] 
                 { 
