@@ -34,7 +34,4 @@ public static class PopupExtensions
             await page.Navigation.PopModalAsync(false);
         }
     }
-
-    public static async Task<TResult?> ShowPopupAsync<TResult>(this Page page, Popup<TResult> popup) =>
-        (TResult?)await page.ShowPopupAsync((Popup)popup);
 }

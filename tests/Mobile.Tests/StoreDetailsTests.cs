@@ -94,7 +94,7 @@ public class StoreDetailsTests(AppFixture app)
     }
 
     [Fact]
-    public void QuickOrder_PhotoRowIsConfirmedByTheServer_AndItsAlarmReachesCouriers()
+    public void QuickOrder_PhotoRowIsConfirmedByTheServer_AndItsAlarmReachesCouriers_OrShowsWhyNot()
     {
         app.SignIn();
         var store = OpenStore();
@@ -112,5 +112,11 @@ public class StoreDetailsTests(AppFixture app)
         Assert.Equal("Success: Courier notified!", app.Phone.Alerts.Last());
         app.Phone.Answer(true);
         Assert.Contains(1, app.State.CourierAlarms);
+
+        app.SignOut();
+        app.Tap("tappable");
+        app.Phone.Answer(true);
+        Assert.StartsWith("Alarm: Couriers were not alerted: ", app.Phone.Alerts.Last());
+        app.Phone.Answer(true);
     }
 }

@@ -276,7 +276,7 @@ public partial class StoreDetailsPage : ContentPage
             }
 
             var popup = new PickupTimePopup(slots, vm.IsGift);
-            var result = await this.ShowPopupAsync(popup);
+            var result = await this.ShowPopupAsync(popup) as PickupTimeResult;
 
             // A null result means the popup was dismissed. Nothing is saved and no alert is shown.
             if (result is not null)
@@ -443,7 +443,7 @@ public partial class StoreDetailsPage : ContentPage
         {
             var vm = (StoreDetailsViewModel)BindingContext;
             // The result is not used; only whether the call throws decides if the placeholder
-            // is swapped.
+            // is swapped or taken off with an error.
             var uploadedCity = await vm.Api.GetQuickOrderAsync(1); // Mock ID for demo to create city
 
             // Replace temp entry with "real" one (mocked for now)
@@ -453,7 +453,11 @@ public partial class StoreDetailsPage : ContentPage
             var idx = vm.QuickOrderCities.IndexOf(tempQCity);
             if (idx >= 0) vm.QuickOrderCities[idx] = realObj;
         }
-        catch { }
+        catch (Exception ex)
+        {
+            ((StoreDetailsViewModel)BindingContext).QuickOrderCities.Remove(tempQCity);
+            Infrastructure.UI.AppAlert.ShowError(this, "Quick order", ex.Message);
+        }
     }
 
     private async void OnAlarmClicked(object sender, EventArgs e)
@@ -472,8 +476,7 @@ public partial class StoreDetailsPage : ContentPage
         }
         catch (Exception ex)
         {
-            // A failed alarm is retried once; if the retry fails too, the user still sees a
-            // message instead of an error.
+            // A failed alarm is retried once; if the retry fails too, the user sees its error.
             try
             {
                 var resp = await ((StoreDetailsViewModel)BindingContext).Api.AlarmQuickOrderAsync(qCity.orderId);
@@ -482,9 +485,9 @@ public partial class StoreDetailsPage : ContentPage
                     await DisplayAlert("Notified", "Alarm sent to couriers!", "OK");
                 }
             }
-            catch
+            catch (Exception retryEx)
             {
-                await DisplayAlert("Alarm", "Notification simulated (API pending)", "OK");
+                await DisplayAlert("Alarm", $"Couriers were not alerted: {retryEx.Message}", "OK");
             }
         }
     }
