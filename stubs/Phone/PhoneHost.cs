@@ -68,9 +68,13 @@ public sealed class PhoneHost
         Settle();
     }
 
-    /// <summary>Answers the open permission prompt, else the open alert.</summary>
+    /// <summary>Answers the open permission prompt, else the open alert, once one has come up.</summary>
     public void Answer(bool accept)
     {
+        for (var waited = 0; PhoneDevice.Permissions.Prompt == null && Alert == null && waited < 10_000; waited += 50)
+        {
+            Thread.Sleep(50);
+        }
         if (PhoneDevice.Permissions.Prompt != null)
         {
             Run(() => PhoneDevice.Permissions.Answer(accept));

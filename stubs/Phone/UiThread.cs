@@ -1,6 +1,7 @@
 // Part of the phone stand-in: the UI thread. Work posted to it runs in order on one thread, and
 // awaits made on it come back to it, as on a phone.
 using System.Collections.Concurrent;
+using System.Diagnostics.Metrics;
 using Microsoft.Maui.Dispatching;
 
 namespace Phone;
@@ -11,11 +12,27 @@ public sealed class UiThread : SynchronizationContext
     private readonly Thread _thread;
     private int _pending;
     private long _lastWork = Environment.TickCount64;
+    private long _requests;
+    private readonly MeterListener _http = new();
 
     public UiThread()
     {
         _thread = new Thread(Run) { IsBackground = true, Name = "UI" };
         _thread.Start();
+        // HTTP requests in flight count as work to wait for, as their answers come back to this thread.
+        _http.InstrumentPublished = (instrument, listener) =>
+        {
+            if (instrument is { Meter.Name: "System.Net.Http", Name: "http.client.active_requests" })
+            {
+                listener.EnableMeasurementEvents(instrument);
+            }
+        };
+        _http.SetMeasurementEventCallback<long>((_, change, _, _) =>
+        {
+            Interlocked.Add(ref _requests, change);
+            Interlocked.Exchange(ref _lastWork, Environment.TickCount64);
+        });
+        _http.Start();
     }
 
     public bool IsCurrent => Thread.CurrentThread == _thread;
@@ -48,10 +65,10 @@ public sealed class UiThread : SynchronizationContext
 
     public void Invoke(Action action) => Invoke(() => { action(); return true; });
 
-    /// <summary>Waits until the UI thread has had nothing to do for the given time.</summary>
+    /// <summary>Waits until the UI thread and the network have had nothing to do for the given time.</summary>
     public void WaitIdle(int quietMilliseconds = 200)
     {
-        while (Volatile.Read(ref _pending) > 0 || Environment.TickCount64 - Interlocked.Read(ref _lastWork) < quietMilliseconds)
+        while (Volatile.Read(ref _pending) > 0 || Interlocked.Read(ref _requests) > 0 || Environment.TickCount64 - Interlocked.Read(ref _lastWork) < quietMilliseconds)
         {
             Thread.Sleep(20);
         }
