@@ -148,10 +148,7 @@ public class NotificationService : INotificationService
                 : "ios";
 
             var dto = new RegisterDeviceTokenDto(token, platform, appType);
-            var response = await _apiClient.RegisterDeviceTokenAsync(dto);
-            
-            // Check response status silently (errors are handled by API client)
-            var _ = response.IsSuccessStatusCode;
+            await _apiClient.RegisterDeviceTokenAsync(dto);
         }
         catch (Exception)
         {

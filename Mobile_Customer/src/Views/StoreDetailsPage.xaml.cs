@@ -355,7 +355,7 @@ public partial class StoreDetailsPage : ContentPage
         {
             // Throws if the store has no delivery settings id; the catch below swallows that
             // along with any API failure, so review still proceeds.
-            var setting = await ((StoreDetailsViewModel)BindingContext).Api.GetDeliverySettingAsync(vm.Store.DeliverySettingsId!.Value);
+            var setting = await vm.Api.GetDeliverySettingAsync(vm.Store.DeliverySettingsId!.Value);
             if (setting != null)
             {
                 await DisplayAlert("Delivery Requirements", $"Minimum order: Rs. {setting.MinimumOrderValue}, Max quantity: {setting.MaximumOrderQuantity}", "OK");

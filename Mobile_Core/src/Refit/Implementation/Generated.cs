@@ -19,9 +19,9 @@ namespace Refit.Implementation
     {
         /// <summary>
         /// Runs once when the module loads and does nothing itself. The DynamicDependency attribute
-        /// keeps every member of Generated, including the nested client, from being removed when
-        /// the app is trimmed. Without it, the client could be stripped because nothing names it
-        /// directly.
+        /// keeps every member of GeneratedMobile_Core, including the nested client, from being
+        /// removed when the app is trimmed. Without it, the client could be stripped because nothing
+        /// names it directly.
         /// </summary>
         [global::System.Runtime.CompilerServices.ModuleInitializer]
         [global::System.Diagnostics.CodeAnalysis.DynamicDependency(
